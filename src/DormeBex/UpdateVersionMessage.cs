@@ -1,3 +1,4 @@
+using ZaldaraFramework;
 namespace DormeBex
 {
     /// <summary>

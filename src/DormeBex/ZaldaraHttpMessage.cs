@@ -34,3 +34,13 @@ namespace DormeBex
         ActivationCode = 14,//激活码
     }
 }
+
+namespace ZaldaraFramework
+{
+    /// <summary>
+    /// HTTP消息基类
+    /// </summary>
+    public class ZaldaraHttpMessage
+    {
+    }
+}
