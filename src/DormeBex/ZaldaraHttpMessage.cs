@@ -19,18 +19,13 @@ namespace DormeBex
     public enum ZaldaraHttpMsgID
     {
         /// <summary>
-        /// Inside DormeBex this enum hides the global one of the same name, so the same member
-        /// names resolve to different numbers depending on namespace. For example, Update is 29
-        /// globally but 1 here.
+        /// Inside DormeBex this enum hides the global one of the same name; both give each member
+        /// the same number.
         /// </summary>
         Register = 1,//玩家账户注册
         Login = 2,//玩家登陆
-        /// <summary>
-        /// Update shares the value 1 with Register, so the two cannot be told apart by number
-        /// alone.
-        /// </summary>
-        Update = 1, // 版本更新
-        ServerList = 2, // 登陆列表
+        Update = 29, // 版本更新
+        ServerList = 101, // 登陆列表
         ActivationCode = 14,//激活码
     }
 }
